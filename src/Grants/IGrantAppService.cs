@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+using Volo.Abp.Application.Services;
+using System;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Store.Grants;
+
+public interface IGrantAppService : IApplicationService
+{
+    System.Threading.Tasks.Task<Volo.Abp.Identity.IdentityUser> GetCustomerForWeChat(System.Guid applicationClientId, string inviter, string code, System.Guid storeId);
+}

@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace QuaviNia.XTime.Store.Appointment.Dtos
+{
+    [Serializable]
+    public class AppointmentAttributesCreateDto
+    {
+		
+		[DisplayName("AppointmentAttributesSiteId")]
+		public Guid SiteId { get; set; }
+		
+		
+		[DisplayName("AppointmentAttributesChannelId")]
+		public Guid ChannelId { get; set; }
+		
+		
+		[DisplayName("AppointmentAttributesStoreId")]
+		public Guid StoreId { get; set; }
+		
+		
+		[DisplayName("AppointmentAttributesName")]
+		public string Name { get; set; }
+		
+		
+		[DisplayName("AppointmentAttributesCode")]
+		public string Code { get; set; }
+
+        [DisplayName("AppointmentAttributesSort")]
+        public int Sort { get; set; } = 0;
+		
+		/// <summary>
+		/// 是否已删除
+		/// </summary>
+		[DisplayName("AppointmentAttributesIsDeleted")]
+		public bool IsDeleted { get; set; }
+		
+
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using QuaviNia.XTime.Enum;
+
+namespace QuaviNia.XTime.Store.Appointment.Dtos
+{
+    /// <summary>
+    /// 预约分类 - 查询条件
+    /// </summary>
+    [Serializable]
+    public class AppointmentCategoriesGetListInput : PagedAndSortedResultRequestDto
+    {
+        public Guid? SiteId { get; set; }
+        public Guid? ChannelId { get; set; }
+        public string Name { get; set; }
+        public string Code { get; set; }
+        public Status? Status { get; set; }
+        public int? Sort { get; set; }
+        public bool? IsDeleted { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace QuaviNia.XTime.Store.Store.Dtos
+{
+    public class StoreCategoriesKey 
+    {  
+        public Guid StoreId { get; set; }
+        public Guid CategoryId { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+
+namespace QuaviNia.XTime.Store.Store.Dtos;
+
+/// <summary>
+/// 对象[Categories]的传输模型.
+/// </summary>
+[Serializable]
+public class CategoriesDto: EntityDto
+{
+    #region 字段定义
+
+    /// <summary>
+/// 实体ID。
+/// </summary>
+public Guid StoreId { get; set; }
+
+    /// <summary>
+/// 实体ID。
+/// </summary>
+public Guid CategoryId { get; set; }
+
+    /// <summary>
+/// 指示实体是否已经被删除，参见：<see cref="Volo.Abp.Domain.Entities.ISoftDelete"/>。
+/// </summary>
+public bool IsDeleted { get; set; }
+
+    #endregion
+}

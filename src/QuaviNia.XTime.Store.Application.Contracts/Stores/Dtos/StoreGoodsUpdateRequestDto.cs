@@ -1,0 +1,46 @@
+using System.ComponentModel.DataAnnotations;
+using QuaviNia.XTime.Shop.Goods.Admin.Dto;
+using QuaviNia.XTime.Store.Enum.Store;
+
+namespace QuaviNia.XTime.Store.Store.Store.Dtos;
+
+public class StoreGoodsUpdateRequestDto
+{
+    /// <summary>
+    /// 商品基本信息
+    /// </summary>
+    public GoodsBasicInfoDto GoodsBasicInfo { get; set; }
+
+    /// <summary>
+    /// 商品详情
+    /// </summary>
+    public string GoodsInfoIntroduce { get; set; }
+
+    /// <summary>
+    /// 商品SKU列表
+    /// </summary>
+    public List<StoreGoodsSKUUpdateDto> GoodsSkus { get; set; }
+
+    /// <summary>
+    /// 商品通用库存
+    /// </summary>
+    public StockAndPurchaseLimitsDto StockAndPurchaseLimits { get; set; }
+    /// <summary>
+    /// 待删规格
+    /// </summary>
+    public List<Guid> DeleteSkuId { get; set; }
+    /// <summary>
+    /// 配送方式
+    /// </summary>
+    public DeliveryConfitDto DeliveryConfigs { get; set; }
+
+    /// <summary>
+    /// 赠品
+    /// </summary>
+    public List<GiftDto> Gifts { get; set; }
+
+    /// <summary>
+    /// 分销设置
+    /// </summary>
+    public DistributionConfigDto DistributionConfig { get; set; } = new DistributionConfigDto();
+}

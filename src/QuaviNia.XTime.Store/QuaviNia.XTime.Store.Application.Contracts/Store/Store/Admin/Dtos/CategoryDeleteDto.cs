@@ -1,0 +1,11 @@
+namespace QuaviNia.XTime.Store.Store.Admin.Dtos;
+
+public class CategoryDeleteDto
+{
+    public Guid StoreId { get; set; }
+    public Guid? TenantId { get; set; }
+    /// <summary>
+    /// 旧分类ids
+    /// </summary>
+    public List<Guid> OldCategoryIds { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace QuaviNia.XTime.Store.Store.Admin.Dtos;
+
+[Serializable]
+public class StoresIsHotUpdateDto
+{
+    /// <summary>
+    /// 是否热门
+    /// </summary>
+    public bool IsHot { get; set; }
+}

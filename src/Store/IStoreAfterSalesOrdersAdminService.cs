@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+using Volo.Abp.Application.Services;
+using Volo.Abp;
+using QuaviNia.XTime.Shop.Order.Dto.Admin;
+
+namespace QuaviNia.XTime.Store.Store;
+
+public interface IStoreAfterSalesOrdersAdminService : IApplicationService
+{
+    System.Threading.Tasks.Task<QuaviNia.XTime.Shop.Order.Dto.Admin.AfterSaleStatusChangeResponseDto> AfterSaleStatusChangeAsync(System.Guid id, QuaviNia.XTime.Shop.Order.Dto.Admin.AfterSaleStatusChangeRequestDto input);
+}

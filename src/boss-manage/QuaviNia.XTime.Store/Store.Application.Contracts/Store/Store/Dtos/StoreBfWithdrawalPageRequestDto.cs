@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace QuaviNia.XTime.Store.Store.Store.Dtos;
+
+/// <summary>
+/// 提现列表
+/// </summary>
+public class StoreBfWithdrawalPageRequestDto : PagingBase
+{
+    
+}

@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.Domain.Entities;
+using QuaviNia.XTime.Store.Localization;
+
+namespace QuaviNia.XTime.Store.Store.Store.Dtos;
+
+[Serializable]
+public class StoreCustomersUpdateResponseDto : EntityDto<Guid>
+{
+		
+		[DisplayName("StoreCustomersCustomerName")]
+        public string? CustomerName { get; set; }
+		
+		[DisplayName("StoreCustomersCustomerNo")]
+        public string? CustomerNo { get; set; }
+}

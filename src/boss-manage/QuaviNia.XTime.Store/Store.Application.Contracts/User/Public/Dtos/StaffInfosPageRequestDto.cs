@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.ObjectMapping;
+
+namespace QuaviNia.XTime.Store.User.Public.Dtos;
+
+public class StaffInfosPageRequestDto : PagingBase
+{
+    public string? Keyword { get; set; }
+
+    [Required]
+    public Guid StoreId { get; set; }
+}

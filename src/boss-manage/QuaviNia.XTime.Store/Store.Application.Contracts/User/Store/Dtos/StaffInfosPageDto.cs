@@ -1,0 +1,31 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.Application.Services;
+using Volo.Abp.ObjectMapping;
+using QuaviNia.XTime.Store.WeiXin.App.Dtos;
+
+namespace QuaviNia.XTime.Store.User.Store.Dtos
+{
+    [Serializable]
+    public class StaffInfosPageDto : EntityDto<Guid>
+    {
+        public string? Name { get; set; }
+        public string? Position { get; set; }
+        /// <summary>
+        /// 员工头像
+        /// </summary>
+        public string? Avatar { get; set; }
+        /// <summary>
+        /// 员工简介
+        /// </summary>
+        public string? Synopsis { get; set; }
+        /// <summary>
+        /// 排序
+        /// </summary>
+        public int Sort { get; set; }
+        /// <summary>
+        /// 是否展示
+        /// </summary>
+        public bool IsShow { get; set; }
+    }
+}
