@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using Volo.Abp;
 using QuaviNia.XTime.Store.Appointment.Store.Dtos;
 
 namespace QuaviNia.XTime.Store.Appointment;

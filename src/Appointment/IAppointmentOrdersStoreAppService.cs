@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 using QuaviNia.XTime.Store.Appointment.Store.Dtos;
 

@@ -1,12 +1,9 @@
 using System;
 using System.Threading.Tasks;
-using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Uow;
-using QuaviNia.XTime.Base;
 using QuaviNia.XTime.Enum;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 using QuaviNia.XTime.Store.Appointment.Admin.Dtos;
 using QuaviNia.XTime.Store.Appointment.Public.Dtos;
 using QuaviNia.XTime.Store.Appointment.Store.Dtos;

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using Volo.Abp;
 using QuaviNia.XTime.Store.Appointment.Public.Dtos;
 using Volo.Abp.Application.Dtos;
 

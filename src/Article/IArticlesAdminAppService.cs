@@ -1,9 +1,7 @@
-using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Uow;
 using QuaviNia.XTime.CMS.Article.Admin.Dtos;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 
 namespace QuaviNia.XTime.Store.Article;
 

@@ -1,11 +1,8 @@
-using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Uow;
-using QuaviNia.XTime.Base;
 using QuaviNia.XTime.CMS.Article.Admin.Dtos;
 using QuaviNia.XTime.CMS.Enum.Article;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 
 
 namespace QuaviNia.XTime.Store.Article;

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using Volo.Abp;
 using QuaviNia.XTime.Store.Common.Admin.Dtos;
 
 namespace QuaviNia.XTime.Store.Common;

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
 using System;
-using Volo.Abp;
 
 namespace QuaviNia.XTime.Store.Grants;
 

@@ -1,6 +1,4 @@
-using Volo.Abp;
 using Volo.Abp.Application.Services;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 using QuaviNia.XTime.Store.Store.App.Dtos;
 
 namespace QuaviNia.XTime.Store.Store;

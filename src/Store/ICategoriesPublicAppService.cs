@@ -1,8 +1,6 @@
-using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Uow;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 using QuaviNia.XTime.Store.Store.Public.Dtos;
 
 namespace QuaviNia.XTime.Store.Store;

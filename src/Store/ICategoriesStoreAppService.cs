@@ -1,7 +1,6 @@
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Uow;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 using QuaviNia.XTime.Site.Site.Admin.Dtos;
 using QuaviNia.XTime.Store.Store.Store.Dtos;
 

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using Volo.Abp;
 using QuaviNia.XTime.Shop.Order.Dto.Admin;
 
 namespace QuaviNia.XTime.Store.Store;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
 using System;
-using Volo.Abp;
 using Volo.Abp.Uow;
 
 namespace QuaviNia.XTime.Store.Application;

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using Volo.Abp;
 
 namespace QuaviNia.XTime.Store.Application;
 

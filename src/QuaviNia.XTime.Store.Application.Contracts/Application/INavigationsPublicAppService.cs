@@ -1,11 +1,8 @@
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
-using QuaviNia.XTime.Base;
 using QuaviNia.XTime.Enum;
-using QuaviNia.XTime.LESS.Client.Extensions.Attributes;
 using QuaviNia.XTime.Store.Application.Public.Dtos;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp;
 
 namespace QuaviNia.XTime.Store.Application;
 

@@ -1,7 +1,6 @@
 using QuaviNia.XTime.Store.Localization;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
-using Volo.Abp.MultiTenancy; 
 
 namespace QuaviNia.XTime.Store.Permissions;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
-using QuaviNia.XTime.Store.Enum.Channels;
 
 namespace QuaviNia.XTime.Store.Common.Admin.Dtos;
 

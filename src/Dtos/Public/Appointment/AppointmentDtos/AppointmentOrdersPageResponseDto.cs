@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
-using QuaviNia.XTime.CMS.Enum.Channels;
 using QuaviNia.XTime.Store.Enum.Appointment;
-using QuaviNia.XTime.Store.Enum.Resource;
 using QuaviNia.XTime.Store.Store.Store.Dtos;
 
 namespace QuaviNia.XTime.Store.Appointment.Store.Dtos;

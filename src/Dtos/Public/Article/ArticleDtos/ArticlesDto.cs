@@ -1,7 +1,6 @@
 using System;
 using Volo.Abp.Application.Dtos;
 using QuaviNia.XTime.CMS.Article.Public.Dtos;
-using QuaviNia.XTime.CMS.Enum.Channels;
 using QuaviNia.XTime.Store.Enum.Common;
 
 namespace QuaviNia.XTime.Store.Article.Public.Dtos;

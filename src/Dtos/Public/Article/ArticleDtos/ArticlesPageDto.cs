@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
 using QuaviNia.XTime.CMS.Article.Public.Dtos;
-using QuaviNia.XTime.Site.Enum.Common;
 
 namespace QuaviNia.XTime.Store.Article.Public.Dtos;
 

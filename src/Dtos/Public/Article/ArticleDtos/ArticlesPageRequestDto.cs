@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
-using QuaviNia.XTime.Site.Enum.Common;
 using QuaviNia.XTime.Store.Enum.Common;
 
 namespace QuaviNia.XTime.Store.Article.Public.Dtos;

@@ -1,6 +1,5 @@
 using System;
 using QuaviNia.XTime.Store.Enum.Common;
-using QuaviNia.XTime.Store.Enum.Public;
 
 namespace QuaviNia.XTime.Store.Common.Dtos.Public
 {

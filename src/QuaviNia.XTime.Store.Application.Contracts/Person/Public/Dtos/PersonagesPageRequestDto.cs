@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using QuaviNia.XTime.Store.Enum.Personage;
 
 namespace QuaviNia.XTime.Store.Person.Public.Dtos
 {

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Services;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Store.Store.App.Dtos;
 using QuaviNia.XTime.Store.Store.Dtos;
 

@@ -5,7 +5,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Http;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Store.Store.Store.Dtos;
 
 namespace QuaviNia.XTime.Store.Store;

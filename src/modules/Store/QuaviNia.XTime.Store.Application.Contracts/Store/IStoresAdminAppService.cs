@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Store.Store.Admin.Dtos;
 
 namespace QuaviNia.XTime.Store.Store;
@@ -18,7 +17,7 @@ public partial interface IStoresAdminAppService : IApplicationService
     /// 获取 商家信息
     /// </summary>
     /// <param name="id"></param>
-    Task<StoresDto> GetAsync(Guid id);
+    Task<Store.Dtos.StoresDto> GetAsync(Guid id);
 
     /// <summary>
     /// 获取分页信息

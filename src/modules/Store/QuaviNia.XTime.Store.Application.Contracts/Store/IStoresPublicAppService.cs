@@ -28,7 +28,7 @@ public partial interface IStoresPublicAppService : IApplicationService
     /// </summary>
     /// <param name="id"></param>
     /// <returns></returns>
-    Task<StoresDto> SelectAsync(Guid id);
+    Task<Store.Dtos.StoresDto> SelectAsync(Guid id);
     /// <summary>
     /// 更新差者商家数量
     /// </summary>

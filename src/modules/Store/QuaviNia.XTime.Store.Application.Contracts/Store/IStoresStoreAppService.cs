@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Store.Store.Store.Dtos;
 
 namespace QuaviNia.XTime.Store.Store;
@@ -20,10 +19,10 @@ public partial interface IStoresStoreAppService : IApplicationService
     /// <summary>
     /// 添加商户信息
     /// </summary>
-    Task<StoresCreateResponseDto> InsertAsync(StoresCreateDto input);
+    Task<Admin.Dtos.StoresCreateResponseDto> InsertAsync(StoresCreateDto input);
 
     /// <summary>
     /// 更新商户信息
     /// </summary>
-    Task<StoresUpdateResponseDto> UpdateAsync(StoresUpdateDto input);
+    Task<Admin.Dtos.StoresUpdateResponseDto> UpdateAsync(StoresUpdateDto input);
 }

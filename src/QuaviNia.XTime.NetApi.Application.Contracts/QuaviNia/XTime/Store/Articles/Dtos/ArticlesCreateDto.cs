@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Domain.Entities;
 
 namespace QuaviNia.XTime.Store.Article.Dtos
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Enum;
 using QuaviNia.XTime.Store.Enum.Store;
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Store.Localization;
 
 namespace QuaviNia.XTime.Store.Store.Store.Dtos;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Domain.Entities;
 using QuaviNia.XTime.Store.Localization;
 
 namespace QuaviNia.XTime.Store.Store.Store.Dtos;

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.ObjectMapping;
 using QuaviNia.XTime.Store.Enum.Store;
 
 namespace QuaviNia.XTime.Store.User.Admin.Dtos;

@@ -1,7 +1,6 @@
 using System;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Volo.Abp.ObjectMapping;
 
 namespace QuaviNia.XTime.Store.User.Public.Dtos
 {

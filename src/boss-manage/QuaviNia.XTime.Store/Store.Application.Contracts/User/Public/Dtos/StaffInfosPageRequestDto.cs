@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.ObjectMapping;
 
 namespace QuaviNia.XTime.Store.User.Public.Dtos;
 

@@ -1,8 +1,6 @@
 using System;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Volo.Abp.ObjectMapping;
-using QuaviNia.XTime.Store.WeiXin.App.Dtos;
 
 namespace QuaviNia.XTime.Store.User.Store.Dtos
 {

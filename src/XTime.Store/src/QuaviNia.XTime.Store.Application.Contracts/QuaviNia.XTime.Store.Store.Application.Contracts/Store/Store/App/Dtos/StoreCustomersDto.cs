@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
+using QuaviNia.XTime.Store.Store.Store.Dtos;
 
 namespace QuaviNia.XTime.Store.Store.App.Dtos;
 

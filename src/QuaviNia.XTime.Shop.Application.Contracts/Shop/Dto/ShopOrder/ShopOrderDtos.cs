@@ -1,0 +1,10 @@
+// What the Store contracts use of the QuaviNia.XTime.Shop module, which is not part of this repository.
+namespace QuaviNia.XTime.Shop.Shop.Dto.ShopOrder;
+
+public class CreateShopOrderRequestDto
+{
+}
+
+public class CreateShopOrderResponseDto
+{
+}

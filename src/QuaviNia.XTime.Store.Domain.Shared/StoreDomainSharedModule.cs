@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Store;
+
+public class StoreDomainSharedModule : AbpModule
+{
+}

@@ -1,0 +1,8 @@
+// The QuaviNia.XTime.Wechat module, which is not part of this repository: an empty module that the Store contracts depend on.
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Wechat.API;
+
+public class APIApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,31 @@
+namespace QuaviNia.XTime.Enum;
+
+/// <summary>
+/// 状态
+/// </summary>
+public enum Status
+{
+}
+
+/// <summary>
+/// 性别
+/// </summary>
+public enum Sex
+{
+}
+
+/// <summary>
+/// 页面类型（栏目，单页）
+/// </summary>
+public enum PageType
+{
+    Channel, //栏目
+    SinglePage, //单页
+}
+
+/// <summary>
+/// 打开方式
+/// </summary>
+public enum TargetType
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for ABP Framework (Volo.Abp), which this machine's NuGet cannot restore: only what this project uses.
+namespace Volo.Abp.Application.Services;
+
+public interface IApplicationService
+{
+}
