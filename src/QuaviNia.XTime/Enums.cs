@@ -19,8 +19,6 @@ public enum Sex
 /// </summary>
 public enum PageType
 {
-    Channel, //栏目
-    SinglePage, //单页
 }
 
 /// <summary>
