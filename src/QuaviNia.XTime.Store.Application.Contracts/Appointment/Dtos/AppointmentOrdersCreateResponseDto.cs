@@ -38,7 +38,7 @@ namespace QuaviNia.XTime.Store.Appointment.Dtos
         /// <summary>
         /// 预约手机号
         /// </summary>
-        public DateTime AppointmentPhone { get; set; }
+        public string AppointmentPhone { get; set; }
         /// <summary>
         /// 编号
         /// 自动生成
