@@ -8,7 +8,7 @@ public class AppointmentTests
     [Fact]
     public void Create_response_carries_the_phone_number_of_the_order()
     {
-        var order = new AppointmentOrdersUpdateDto { UserName = "张三", AppointmentPhone = "13812345678" };
+        var order = new AppointmentOrdersUpdateDto { AppointmentPhone = "13812345678" };
 
         var response = JsonConvert.DeserializeObject<AppointmentOrdersCreateResponseDto>(JsonConvert.SerializeObject(order))!;
 
