@@ -80,7 +80,7 @@ namespace QuaviNia.XTime.Store.Appointment.Admin.Dtos
         /// </summary>
         public bool IsDefault { get; set; }
 
-        [Range(0, 2147483647)]
+        [Range(0, int.MaxValue)]
         public int Sort { get; set; } = 0;
 
         public string Description { get; set; }
