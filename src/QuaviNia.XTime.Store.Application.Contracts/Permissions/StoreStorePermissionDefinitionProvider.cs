@@ -53,7 +53,7 @@ public class StoreStorePermissionDefinitionProvider : PermissionDefinitionProvid
         storeAdvertPermission.AddChild(StoreStorePermissions.StoreAdverts.Create, L("Permission:Create"));
         storeAdvertPermission.AddChild(StoreStorePermissions.StoreAdverts.Update, L("Permission:Update"));
         storeAdvertPermission.AddChild(StoreStorePermissions.StoreAdverts.Delete, L("Permission:Delete"));
-        var applicationClientsSecretPermission = storeGroup.AddPermission(StoreStorePermissions.ApplicationClients.Default, L("Permission:ApplicationClients"));
+        storeGroup.AddPermission(StoreStorePermissions.ApplicationClients.Default, L("Permission:ApplicationClients"));
         var staffInfosPermission = storeGroup.AddPermission(StoreStorePermissions.StaffInfos.Default, L("Permission:StaffInfos"));
         staffInfosPermission.AddChild(StoreStorePermissions.StaffInfos.Create, L("Permission:Create"));
         staffInfosPermission.AddChild(StoreStorePermissions.StaffInfos.Update, L("Permission:Update"));
