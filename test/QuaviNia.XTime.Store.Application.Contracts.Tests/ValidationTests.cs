@@ -95,6 +95,15 @@ public class ValidationTests
     }
 
     [Theory]
+    [InlineData(typeof(QuaviNia.XTime.Store.Appointment.Public.Dtos.AppointmentSKUsPageRequestDto), "ChannelId")]
+    [InlineData(typeof(QuaviNia.XTime.Store.Appointment.App.Dtos.AppointmentSKUsPageRequestDto), "StoreId")]
+    public void Appointment_sku_page_rejects_a_request_without_its_id(Type dtoType, string property)
+    {
+        Assert.Equal([property], Invalid(Activator.CreateInstance(dtoType)!));
+        Assert.Empty(Invalid(With(Activator.CreateInstance(dtoType), property, Guid.NewGuid())));
+    }
+
+    [Theory]
     [InlineData("S001", true)]
     [InlineData(null, false)]
     [InlineData("S1", false)]

@@ -11,7 +11,7 @@ namespace QuaviNia.XTime.Store.Appointment.App.Dtos
         /// 门店ID
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid StoreId { get; set; }
+        public Guid? StoreId { get; set; }
 
         /// <summary>
         /// 标题

@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Store.Appointment.Public.Dtos
         /// 频道Id
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public System.Guid ChannelId { get; set; }
+        public System.Guid? ChannelId { get; set; }
 
         /// <summary>
         /// 店铺ID
